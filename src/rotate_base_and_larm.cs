@@ -1,0 +1,55 @@
+using Microsoft.SmallBasic.Library;
+using SmallBasicEV3Extension;
+
+sealed class _SmallBasicProgram
+{
+    private static Primitive port_midc;
+    private static Primitive port_larc;
+    private static Primitive x;
+
+    internal static void _Main()
+    {
+        Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
+        port_midc = (Primitive)"2C";
+        port_larc = (Primitive)"2D";
+        x = (Primitive)98.0;
+        SmallBasicEV3Extension.Motor.Move(
+            port_midc,
+            (Primitive)0.0 - (Primitive)30.0,
+            (Primitive)80.0,
+            (Primitive)"False"
+        );
+        x = x + (Primitive)360.0;
+        // move larm by already determined rotations
+        SmallBasicEV3Extension.Motor.Move(
+            port_larc,
+            (Primitive)0.0 - (Primitive)40.0,
+            x,
+            (Primitive)"True"
+        );
+        
+        x = (Primitive)98.0;
+        SmallBasicEV3Extension.Motor.Move(
+            port_larc,
+            (Primitive)40.0,
+            x,
+            (Primitive)"True"
+        );
+        // move robot back to initial
+        SmallBasicEV3Extension.Motor.Move(
+            port_midc,
+            (Primitive)30.0,
+            (Primitive)80.0,
+            (Primitive)"True"
+        );
+        
+        Microsoft.SmallBasic.Library.File.WriteLine(
+            (Primitive)"C:\\Users\\robouser\\Desktop\\Rubik'sCubeSolverPROJECT\\EV3 small basic\\attempt.txt",
+            (Primitive)1.0,
+            (Primitive)"done3"
+        );
+        Microsoft.SmallBasic.Library.Program.End();
+        Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
+        Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
+    }
+}
