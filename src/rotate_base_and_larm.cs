@@ -4,14 +4,14 @@ using SmallBasicEV3Extension;
 sealed class _SmallBasicProgram
 {
     private static Primitive port_midc;
-    private static Primitive port_larc;
+    private static Primitive port_larm;
     private static Primitive x;
 
     internal static void _Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         port_midc = (Primitive)"2C";
-        port_larc = (Primitive)"2D";
+        port_larm = (Primitive)"2D";
         x = (Primitive)98.0;
         SmallBasicEV3Extension.Motor.Move(
             port_midc,
@@ -22,7 +22,7 @@ sealed class _SmallBasicProgram
         x = x + (Primitive)360.0;
         // move larm by already determined rotations
         SmallBasicEV3Extension.Motor.Move(
-            port_larc,
+            port_larm,
             (Primitive)0.0 - (Primitive)40.0,
             x,
             (Primitive)"True"
@@ -30,7 +30,7 @@ sealed class _SmallBasicProgram
         
         x = (Primitive)98.0;
         SmallBasicEV3Extension.Motor.Move(
-            port_larc,
+            port_larm,
             (Primitive)40.0,
             x,
             (Primitive)"True"
