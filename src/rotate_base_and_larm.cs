@@ -5,34 +5,34 @@ sealed class _SmallBasicProgram
 {
     private static Primitive port_midc;
     private static Primitive port_larm;
-    private static Primitive x;
+    private static Primitive degrees;
 
     internal static void _Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         port_midc = (Primitive)"2C";
         port_larm = (Primitive)"2D";
-        x = (Primitive)98.0;
+        degrees = (Primitive)98.0;
         SmallBasicEV3Extension.Motor.Move(
             port_midc,
             (Primitive)0.0 - (Primitive)30.0,
             (Primitive)80.0,
             (Primitive)"False"
         );
-        x = x + (Primitive)360.0;
+        degrees = degrees + (Primitive)360.0;
         // move larm by already determined rotations
         SmallBasicEV3Extension.Motor.Move(
             port_larm,
             (Primitive)0.0 - (Primitive)40.0,
-            x,
+            degrees,
             (Primitive)"True"
         );
         
-        x = (Primitive)98.0;
+        degrees = (Primitive)98.0;
         SmallBasicEV3Extension.Motor.Move(
             port_larm,
             (Primitive)40.0,
-            x,
+            degrees,
             (Primitive)"True"
         );
         // move robot back to initial
