@@ -1,5 +1,5 @@
 #!/bin/sh
-# The job: run the program in an empty folder, then check its four motor moves and the done3 it writes.
+# Runs the program in an empty folder, then checks its four motor moves and the done3 it writes.
 set -e
 repo=$(cd "$(dirname "$0")" && pwd)
 cd "$(mktemp -d)"
